@@ -37,10 +37,10 @@ namespace ConsoleApp1
         static void Main(string[] args)
         {
             //Instantiating
-            Program showPointerApp = new Program();
+            Program loginApp = new Program();
 
             //Calling Methods
-            showPointerApp.loginAppMethod();
+            loginApp.loginAppMethod();
         }
     }
 }
